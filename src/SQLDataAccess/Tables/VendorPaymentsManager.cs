@@ -1,13 +1,8 @@
 using System.Collections.Concurrent;
 using System.Collections.Generic;
-using jalneLin.Filing.CommonLayer.Core.Core;
-using jalneLin.Filing.CommonLayer.Core.Exceptions;
 using jalneLin.Filing.CommonLayer.Data;
 using jalneLin.Filing.CommonLayer.Core.Utility;
-using jalneLin.Filing.CommonLayer.Data.Contract;
 using jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables;
-using jalneLin.Filing.CommonLayer.Data.Report;
-using Microsoft.Data.SqlClient;
 using jalneLin.Filing.DataLayer.SQL.Tables;
 
 
