@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using jalneLin.Filing.CommonLayer.Data;
 using jalneLin.Filing.CommonLayer.Data.Filter;
 using jalneLin.Filing.CommonLayer.Data.Model;
-using jalneLin.Filing.DataMangerLayer;
 using jalneLin.Filing.CommonLayer.Core.Utility;
 
 namespace jalneLin.Filing.DataAccessLayer.SQL.Tables
