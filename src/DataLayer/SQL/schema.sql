@@ -77,5 +77,16 @@ CREATE TABLE "ReturnLog" ("ReturnLogID" INTEGER PRIMARY KEY, "ReturnID" INTEGER,
 CREATE TABLE "ReturnPage" ("ReturnID" INTEGER, "PageID" INTEGER, PRIMARY KEY ("ReturnID", "PageID"));
 CREATE TABLE "ReturnPageResponse" ("ReturnID" INTEGER, "PageID" INTEGER, PRIMARY KEY ("ReturnID", "PageID"));
 CREATE TABLE "ReturnRcbFees" ("RcbfeeID" INTEGER, "ReturnID" INTEGER, PRIMARY KEY ("RcbfeeID", "ReturnID"));
+CREATE TABLE "TempRdlcCpTaxSeasonStatistics" ("TempRdlcCpTaxSeasonStatisticsID" INTEGER PRIMARY KEY, "OfficeID" INTEGER);
+CREATE TABLE "TempRdlcCpTotalOfficeFeePayments" ("TempRdlcCpTotalOfficeFeePaymentsid" INTEGER PRIMARY KEY, "OfficeID" INTEGER, "ServiceBureauiD" INTEGER);
+CREATE TABLE "TempRdlcFundedBankAppsByOffice" ("TempRdlcFundedBankAppsByOfficeID" INTEGER PRIMARY KEY, "OfficeID" INTEGER);
+CREATE TABLE "TempRdlcGetOfficesWithSoftwarePackagesPayPerReturn" ("TempRdlcGetOfficesWithSoftwarePackagesPayPerReturnID" INTEGER PRIMARY KEY, "OfficeID" INTEGER);
+CREATE TABLE "TempRdlcOfficeFundedBankApps" ("TempRdlcOfficeFundedBankAppsID" INTEGER PRIMARY KEY, "OfficeID" INTEGER);
+CREATE TABLE "TempRefundoPriorYearFunding" ("TempRefundoPriorYearFundingID" INTEGER PRIMARY KEY, "PrpriorYearFundingID" INTEGER);
+CREATE TABLE "TempRefundoRejectData" ("TempRefundoRejectDataID" INTEGER PRIMARY KEY);
+CREATE TABLE "TempRejectedReturnsAckRuleNumbers" ("TempRejectedReturnsAckRuleNumbersID" INTEGER PRIMARY KEY, "ReturnID" INTEGER, "OfficeID" INTEGER);
+CREATE TABLE "TempTpgRejectData" ("TempTpgRejectDataID" INTEGER PRIMARY KEY);
+CREATE TABLE "Ticket" ("TicketID" INTEGER PRIMARY KEY, "OfficeID" INTEGER, "ReturnID" INTEGER);
+CREATE TABLE "TicketAction" ("TicketActionID" INTEGER PRIMARY KEY, "TicketID" INTEGER);
 CREATE TABLE "YesNo" ("YesNoID" INTEGER PRIMARY KEY);
 CREATE TABLE "ZipCode" ("ZipCodeID" INTEGER PRIMARY KEY);
