@@ -127,5 +127,18 @@ CREATE TABLE "TempRejectedReturnsAckRuleNumbers" ("TempRejectedReturnsAckRuleNum
 CREATE TABLE "TempTpgRejectData" ("TempTpgRejectDataID" INTEGER PRIMARY KEY);
 CREATE TABLE "Ticket" ("TicketID" INTEGER PRIMARY KEY, "OfficeID" INTEGER, "ReturnID" INTEGER);
 CREATE TABLE "TicketAction" ("TicketActionID" INTEGER PRIMARY KEY, "TicketID" INTEGER);
+CREATE TABLE "TradingPTransmissionStatus" ("TradingPTransmissionStatusID" INTEGER PRIMARY KEY);
+CREATE TABLE "TradingPTransmissionType" ("TransmissionTypeID" INTEGER, PRIMARY KEY ("TransmissionTypeID"));
+CREATE TABLE "Traffic" ("TrafficID" INTEGER PRIMARY KEY);
+CREATE TABLE "TwoFactorAuthentication" ("TwoFactorAuthenticationID" INTEGER PRIMARY KEY);
+CREATE TABLE "TwoFactorAuthenticationApplications" ("TwoFactorAuthenticationApplicationsID" INTEGER PRIMARY KEY);
+CREATE TABLE "User" ("UserID" INTEGER PRIMARY KEY, "LoginId" TEXT);
+CREATE TABLE "UserOffice" ("OfficeID" INTEGER, "UserID" INTEGER, "RoleID" INTEGER, "UpdatedSessionID" INTEGER, PRIMARY KEY ("OfficeID", "UserID", "RoleID", "UpdatedSessionID"));
+CREATE TABLE "UserServiceBureau" ("LoginId" TEXT, "ServiceBureauID" INTEGER, PRIMARY KEY ("LoginId", "ServiceBureauID"));
+CREATE TABLE "VendorCodes" ("VendorCodesID" INTEGER PRIMARY KEY);
+CREATE TABLE "VendorPayments" ("VendorPaymentsID" INTEGER PRIMARY KEY);
+CREATE TABLE "Vendors" ("VendorsID" INTEGER PRIMARY KEY);
+CREATE TABLE "Version" ("VersionID" INTEGER PRIMARY KEY);
+CREATE TABLE "VwClientfs" ("ReturnID" INTEGER, "OfficeID" INTEGER, "ReturnTypeID" INTEGER, "InvoiceID" TEXT, PRIMARY KEY ("ReturnID", "OfficeID", "ReturnTypeID", "InvoiceID"));
 CREATE TABLE "YesNo" ("YesNoID" INTEGER PRIMARY KEY);
 CREATE TABLE "ZipCode" ("ZipCodeID" INTEGER PRIMARY KEY);
