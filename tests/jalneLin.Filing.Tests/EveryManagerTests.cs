@@ -29,7 +29,7 @@ namespace jalneLin.Filing.Tests
                 }
             }
 
-            Assert.True(managers.Length >= 13);
+            Assert.Equal(195, managers.Length);
             Assert.True(failures.Count == 0, string.Join(Environment.NewLine, failures));
         }
 

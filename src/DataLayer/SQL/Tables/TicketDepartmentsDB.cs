@@ -1,0 +1,10 @@
+using jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables;
+using Filter = jalneLin.Filing.CommonLayer.Data.Filter.SQL.Tables;
+
+namespace jalneLin.Filing.DataLayer.SQL.Tables
+{
+    /// <summary>Data access of the TicketDepartments table.</summary>
+    public class TicketDepartmentsDB : TableDB<TicketDepartments, Filter.TicketDepartments>
+    {
+    }
+}
