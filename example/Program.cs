@@ -4,14 +4,17 @@ using System.IO;
 using System.Linq;
 using jalneLin.Filing.CommonLayer.Core.Utility;
 using jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables;
+using jalneLin.Filing.DataAccessLayer.SQL;
 using jalneLin.Filing.DataAccessLayer.SQL.Tables;
 using jalneLin.Filing.DataLayer.SQL;
 using Microsoft.Data.Sqlite;
 using Filter = jalneLin.Filing.CommonLayer.Data.Filter.SQL.Tables;
+using Schema = jalneLin.Filing.CommonLayer.Data.Model.SQL.Schema;
 
 namespace jalneLin.Filing.Example
 {
-    /// <summary>The host's part: makes a new database, then goes through the jobs of the managers.</summary>
+    /// <summary>The host's part: makes a new database, then goes through the jobs of the managers;
+    /// SchemaManager's with the MongoDB server (or its stand-in) running.</summary>
     public static class Program
     {
         public static void Main()
@@ -57,11 +60,31 @@ namespace jalneLin.Filing.Example
             Console.WriteLine($"AtlasMefSubmission GetPage(2, 2): {string.Join(", ", submissions.GetPage(2, 2).Select(s => s.AtlasMefSubmissionID))}");
             Console.WriteLine($"AtlasMefSubmission Search(AtlasMefSubmissionID 2): {string.Join(", ", submissions.Search(new Filter.AtlasMefSubmission { AtlasMefSubmissionID = 2 }).Select(s => s.AtlasMefSubmissionID))}");
             Console.WriteLine($"AtlasMefSubmission Get(): AtlasMefSubmissionID {submissions.Get().AtlasMefSubmissionID}");
+
+            SchemaManager schemas = new SchemaManager();
+            string first = schemas.SaveSchema(new Schema { Name = "Individual" });
+            string second = schemas.SaveSchema(new Schema { Name = "Business" });
+            Console.WriteLine($"Schema SaveSchema: {first}, {second}");
+            Console.WriteLine($"Schema SaveSchema({second}, Corporation): {schemas.SaveSchema(new Schema { Soid = second, Name = "Corporation" })}");
+            Console.WriteLine($"Schema GetSchemaList: {Show(schemas.GetSchemaList())}");
+            Console.WriteLine($"Schema GetSchemaList(1, 2): {Show(schemas.GetSchemaList(1, 2))}");
+            Console.WriteLine($"Schema GetDocumentCount: {schemas.GetDocumentCount()}");
+            Console.WriteLine($"Schema Search(Individual): {string.Join(", ", schemas.Search(new CommonLayer.Data.Filter.SQL.Schema { Name = "Individual" }).Select(s => $"({s.Soid}, {s.Name})"))}");
+            Console.WriteLine($"Schema GetSchema({first}): {Show(new[] { schemas.GetSchema(first) })}");
+            schemas.DeleteSchema(first);
+            Console.WriteLine($"Schema DeleteSchema({first}): {Show(schemas.GetSchemaList())}");
+            schemas.Clear();
+            Console.WriteLine($"Schema Clear: {schemas.GetDocumentCount()} schemas");
         }
 
         private static string Show(IEnumerable<AckMef> rows)
         {
             return string.Join(", ", rows.Select(r => r == null ? "null" : $"({r.AckMefID}, {r.ReturnID})"));
+        }
+
+        private static string Show(IEnumerable<Schema> schemas)
+        {
+            return string.Join(", ", schemas.Select(s => s == null ? "null" : $"({s.Soid}, {s.Name})"));
         }
     }
 }
