@@ -52,7 +52,7 @@ namespace jalneLin.Filing.DataLayer.MongoDB.SQL
         /// <returns>Schema requested, or null.</returns>
         public CommonLayer.Data.Model.SQL.Schema GetSchema(string soid)
         {
-            return collection.Find(Builders<Model.Schema>.Filter.Eq(s => s.Id, ObjectId.Parse(soid))).FirstOrDefault()?.ToModel();
+            return collection.Find(ById(ObjectId.Parse(soid))).FirstOrDefault()?.ToModel();
         }
 
         /// <summary>Saves a schema: inserts it where it has no soid, else replaces the document of that soid.</summary>
@@ -68,7 +68,7 @@ namespace jalneLin.Filing.DataLayer.MongoDB.SQL
             else
             {
                 document.Id = ObjectId.Parse(schema.Soid);
-                collection.ReplaceOne(Builders<Model.Schema>.Filter.Eq(s => s.Id, document.Id), document);
+                collection.ReplaceOne(ById(document.Id), document);
             }
             return document.Id.ToString();
         }
@@ -77,13 +77,18 @@ namespace jalneLin.Filing.DataLayer.MongoDB.SQL
         /// <param name="soid">Schema System Object Id.</param>
         public void Delete(string soid)
         {
-            collection.DeleteOne(Builders<Model.Schema>.Filter.Eq(s => s.Id, ObjectId.Parse(soid)));
+            collection.DeleteOne(ById(ObjectId.Parse(soid)));
         }
 
         /// <summary>Deletes every schema.</summary>
         public void Clear()
         {
             collection.DeleteMany(All);
+        }
+
+        private static FilterDefinition<Model.Schema> ById(ObjectId id)
+        {
+            return Builders<Model.Schema>.Filter.Eq(s => s.Id, id);
         }
     }
 }
